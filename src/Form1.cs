@@ -20,15 +20,20 @@ namespace Guard_Manager
             builder.UserID = username.Text;
             builder.Password = password.Text;
             MySqlConnection1.ConnectionString = builder.ConnectionString;
-            // Open throws on bad credentials or an unreachable server rather than returning a
-            // closed state, so the else branch is reached only if Open returns without opening.
-            MySqlConnection1.Open();
+            // Open throws on bad credentials, an unknown database or an unreachable server; the
+            // connection then stays closed and the else branch reports it.
+            try
+            {
+                MySqlConnection1.Open();
+            }
+            catch (MySqlException)
+            {
+            }
             if (MySqlConnection1.State == ConnectionState.Open)
             {
                 Interaction.MsgBox("Connected!", MsgBoxStyle.OkOnly);
-                // Guard names are appended after the designer's "All Guards" entry. Each
-                // successful login adds the list again, so logging in twice shows every name
-                // twice.
+                // Guard names are listed after the designer's "All Guards" entry, once however
+                // often the user logs in.
                 Retrieve_data();
             }
             else
@@ -47,6 +52,8 @@ namespace Guard_Manager
             MySqlDataAdapter1.Fill(data_set);
             int i;
             int loopTo = data_set.Tables[0].Rows.Count - 1;
+            while (ComboBox1.Items.Count > 1)
+                ComboBox1.Items.RemoveAt(1);
             for (i = 0; i <= loopTo; i++)
                 ComboBox1.Items.Add(data_set.Tables[0].Rows[i][0]);
         }
