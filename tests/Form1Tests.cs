@@ -152,7 +152,7 @@ public class Form1Tests
     });
 
     [Fact]
-    public void SaveAppendsAnUpdateOfTheSelectedGuard() => WithForm(() =>
+    public void SaveWritesAnUpdateOfTheSelectedGuard() => WithForm(() =>
     {
         LogIn("guard");
         Pick("Guard Ivan");
