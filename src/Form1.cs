@@ -50,11 +50,9 @@ namespace Guard_Manager
             MySqlDataAdapter1.SelectCommand = MySqlCommand1;
             var data_set = new DataSet();
             MySqlDataAdapter1.Fill(data_set);
-            int i;
-            int loopTo = data_set.Tables[0].Rows.Count - 1;
             while (ComboBox1.Items.Count > 1)
                 ComboBox1.Items.RemoveAt(1);
-            for (i = 0; i <= loopTo; i++)
+            for (int i = 0; i < data_set.Tables[0].Rows.Count; i++)
                 ComboBox1.Items.Add(data_set.Tables[0].Rows[i][0]);
         }
 
@@ -78,66 +76,52 @@ namespace Guard_Manager
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
                 var data_set = new DataSet();
                 MySqlDataAdapter1.Fill(data_set);
-                int i;
-                int loopTo = data_set.Tables[0].Rows.Count - 1;
                 // If several rows share the name, each pass overwrites the box, so the last row
                 // wins. With zero rows, the box keeps its old text.
-                for (i = 0; i <= loopTo; i++)
+                for (int i = 0; i < data_set.Tables[0].Rows.Count; i++)
                     TextBox4.Text = Conversions.ToString(data_set.Tables[0].Rows[i][0]);
                 // MP
                 MySqlCommand1.CommandText = "SELECT mp FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
                 var data_set3 = new DataSet();
                 MySqlDataAdapter1.Fill(data_set3);
-                int j;
-                int loopTo1 = data_set3.Tables[0].Rows.Count - 1;
-                for (j = 0; j <= loopTo1; j++)
-                    TextBox8.Text = Conversions.ToString(data_set3.Tables[0].Rows[j][0]);
+                for (int i = 0; i < data_set3.Tables[0].Rows.Count; i++)
+                    TextBox8.Text = Conversions.ToString(data_set3.Tables[0].Rows[i][0]);
                 // PATK
                 MySqlCommand1.CommandText = "SELECT patk FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
                 var data_set7 = new DataSet();
                 MySqlDataAdapter1.Fill(data_set7);
-                int k;
-                int loopTo2 = data_set7.Tables[0].Rows.Count - 1;
-                for (k = 0; k <= loopTo2; k++)
-                    TextBox10.Text = Conversions.ToString(data_set7.Tables[0].Rows[k][0]);
+                for (int i = 0; i < data_set7.Tables[0].Rows.Count; i++)
+                    TextBox10.Text = Conversions.ToString(data_set7.Tables[0].Rows[i][0]);
                 // MATK
                 MySqlCommand1.CommandText = "SELECT matk FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
                 var data_set11 = new DataSet();
                 MySqlDataAdapter1.Fill(data_set11);
-                int l;
-                int loopTo3 = data_set11.Tables[0].Rows.Count - 1;
-                for (l = 0; l <= loopTo3; l++)
-                    TextBox9.Text = Conversions.ToString(data_set11.Tables[0].Rows[l][0]);
+                for (int i = 0; i < data_set11.Tables[0].Rows.Count; i++)
+                    TextBox9.Text = Conversions.ToString(data_set11.Tables[0].Rows[i][0]);
                 // ATKSPD
                 MySqlCommand1.CommandText = "SELECT atkspd FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
                 var data_set13 = new DataSet();
                 MySqlDataAdapter1.Fill(data_set13);
-                int m;
-                int loopTo4 = data_set13.Tables[0].Rows.Count - 1;
-                for (m = 0; m <= loopTo4; m++)
-                    TextBox7.Text = Conversions.ToString(data_set13.Tables[0].Rows[m][0]);
+                for (int i = 0; i < data_set13.Tables[0].Rows.Count; i++)
+                    TextBox7.Text = Conversions.ToString(data_set13.Tables[0].Rows[i][0]);
                 // SPEED
                 MySqlCommand1.CommandText = "SELECT runspd FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
                 var data_set14 = new DataSet();
                 MySqlDataAdapter1.Fill(data_set14);
-                int n;
-                int loopTo5 = data_set14.Tables[0].Rows.Count - 1;
-                for (n = 0; n <= loopTo5; n++)
-                    TextBox12.Text = Conversions.ToString(data_set14.Tables[0].Rows[n][0]);
+                for (int i = 0; i < data_set14.Tables[0].Rows.Count; i++)
+                    TextBox12.Text = Conversions.ToString(data_set14.Tables[0].Rows[i][0]);
                 // LEVEL
                 MySqlCommand1.CommandText = "SELECT level FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
                 var data_set15 = new DataSet();
                 MySqlDataAdapter1.Fill(data_set15);
-                int o;
-                int loopTo6 = data_set15.Tables[0].Rows.Count - 1;
-                for (o = 0; o <= loopTo6; o++)
-                    TextBox14.Text = Conversions.ToString(data_set15.Tables[0].Rows[o][0]);
+                for (int i = 0; i < data_set15.Tables[0].Rows.Count; i++)
+                    TextBox14.Text = Conversions.ToString(data_set15.Tables[0].Rows[i][0]);
             }
             else // end if connection is open
             {
