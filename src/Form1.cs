@@ -74,54 +74,54 @@ namespace Guard_Manager
                 // HP
                 MySqlCommand1.CommandText = "SELECT hp FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
-                var data_set = new DataSet();
-                MySqlDataAdapter1.Fill(data_set);
+                var hp_data_set = new DataSet();
+                MySqlDataAdapter1.Fill(hp_data_set);
                 // If several rows share the name, each pass overwrites the box, so the last row
                 // wins. With zero rows, the box keeps its old text.
-                for (int i = 0; i < data_set.Tables[0].Rows.Count; i++)
-                    TextBox4.Text = Conversions.ToString(data_set.Tables[0].Rows[i][0]);
+                for (int i = 0; i < hp_data_set.Tables[0].Rows.Count; i++)
+                    TextBox4.Text = Conversions.ToString(hp_data_set.Tables[0].Rows[i][0]);
                 // MP
                 MySqlCommand1.CommandText = "SELECT mp FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
-                var data_set3 = new DataSet();
-                MySqlDataAdapter1.Fill(data_set3);
-                for (int i = 0; i < data_set3.Tables[0].Rows.Count; i++)
-                    TextBox8.Text = Conversions.ToString(data_set3.Tables[0].Rows[i][0]);
+                var mp_data_set = new DataSet();
+                MySqlDataAdapter1.Fill(mp_data_set);
+                for (int i = 0; i < mp_data_set.Tables[0].Rows.Count; i++)
+                    TextBox8.Text = Conversions.ToString(mp_data_set.Tables[0].Rows[i][0]);
                 // PATK
                 MySqlCommand1.CommandText = "SELECT patk FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
-                var data_set7 = new DataSet();
-                MySqlDataAdapter1.Fill(data_set7);
-                for (int i = 0; i < data_set7.Tables[0].Rows.Count; i++)
-                    TextBox10.Text = Conversions.ToString(data_set7.Tables[0].Rows[i][0]);
+                var patk_data_set = new DataSet();
+                MySqlDataAdapter1.Fill(patk_data_set);
+                for (int i = 0; i < patk_data_set.Tables[0].Rows.Count; i++)
+                    TextBox10.Text = Conversions.ToString(patk_data_set.Tables[0].Rows[i][0]);
                 // MATK
                 MySqlCommand1.CommandText = "SELECT matk FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
-                var data_set11 = new DataSet();
-                MySqlDataAdapter1.Fill(data_set11);
-                for (int i = 0; i < data_set11.Tables[0].Rows.Count; i++)
-                    TextBox9.Text = Conversions.ToString(data_set11.Tables[0].Rows[i][0]);
+                var matk_data_set = new DataSet();
+                MySqlDataAdapter1.Fill(matk_data_set);
+                for (int i = 0; i < matk_data_set.Tables[0].Rows.Count; i++)
+                    TextBox9.Text = Conversions.ToString(matk_data_set.Tables[0].Rows[i][0]);
                 // ATKSPD
                 MySqlCommand1.CommandText = "SELECT atkspd FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
-                var data_set13 = new DataSet();
-                MySqlDataAdapter1.Fill(data_set13);
-                for (int i = 0; i < data_set13.Tables[0].Rows.Count; i++)
-                    TextBox7.Text = Conversions.ToString(data_set13.Tables[0].Rows[i][0]);
+                var atkspd_data_set = new DataSet();
+                MySqlDataAdapter1.Fill(atkspd_data_set);
+                for (int i = 0; i < atkspd_data_set.Tables[0].Rows.Count; i++)
+                    TextBox7.Text = Conversions.ToString(atkspd_data_set.Tables[0].Rows[i][0]);
                 // SPEED
                 MySqlCommand1.CommandText = "SELECT runspd FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
-                var data_set14 = new DataSet();
-                MySqlDataAdapter1.Fill(data_set14);
-                for (int i = 0; i < data_set14.Tables[0].Rows.Count; i++)
-                    TextBox12.Text = Conversions.ToString(data_set14.Tables[0].Rows[i][0]);
+                var runspd_data_set = new DataSet();
+                MySqlDataAdapter1.Fill(runspd_data_set);
+                for (int i = 0; i < runspd_data_set.Tables[0].Rows.Count; i++)
+                    TextBox12.Text = Conversions.ToString(runspd_data_set.Tables[0].Rows[i][0]);
                 // LEVEL
                 MySqlCommand1.CommandText = "SELECT level FROM `npc` where name=@name";
                 MySqlDataAdapter1.SelectCommand = MySqlCommand1;
-                var data_set15 = new DataSet();
-                MySqlDataAdapter1.Fill(data_set15);
-                for (int i = 0; i < data_set15.Tables[0].Rows.Count; i++)
-                    TextBox14.Text = Conversions.ToString(data_set15.Tables[0].Rows[i][0]);
+                var level_data_set = new DataSet();
+                MySqlDataAdapter1.Fill(level_data_set);
+                for (int i = 0; i < level_data_set.Tables[0].Rows.Count; i++)
+                    TextBox14.Text = Conversions.ToString(level_data_set.Tables[0].Rows[i][0]);
             }
             else // end if connection is open
             {
